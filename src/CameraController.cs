@@ -25,8 +25,8 @@ public class CameraController : MonoBehaviour {
 			// Camera sits cameraDistance back on x and cameraHeight up; target (5,0,2), distance
 			// 10, height 4 gives (-5,4,2).
 			Vector3 lerpPosition = Vector3.Lerp(myTransform.position,
-			                                    new Vector3(target.transform.position.x - cameraDistance,
-			                                    			target.transform.position.y + cameraHeight,
+			                                    new Vector3(target.position.x - cameraDistance,
+			                                    			target.position.y + cameraHeight,
 			                                    			target.position.z),1);
 			myTransform.position = lerpPosition;
 			Vector3 lerpRotation = Vector3.Lerp(myTransform.localRotation.eulerAngles,

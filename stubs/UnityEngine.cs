@@ -30,7 +30,6 @@ public class GameObject : List<Component> {
 public class Transform {
 	public Vector3 position;
 	public Quaternion localRotation;
-	public Transform transform => this;
 	public void Rotate(float x, float y, float z) {
 		Vector3 e = localRotation.eulerAngles;
 		localRotation.eulerAngles = new Vector3(e.x + x, e.y + y, e.z + z);
